@@ -210,11 +210,6 @@ namespace EvdeRa
         private void add_menu_context()
         {
             RegistryKey registryKey;
-            // The RegistrySecurity built here is never applied to any key.
-            var sec = new RegistrySecurity();
-            string user = Environment.UserDomainName + "\\" + Environment.UserName;
-            sec.AddAccessRule(new RegistryAccessRule(user, RegistryRights.FullControl, AccessControlType.Allow));
-
             // CreateSubKey opens the key if it already exists, so enabling twice overwrites the
             // same values rather than adding entries.
             registryKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"*\shell\Valrirel_AntiMalware");
@@ -231,10 +226,6 @@ namespace EvdeRa
         /// </summary>
         private void remove_menu_context()
         {
-            var sec = new RegistrySecurity();
-            string user = Environment.UserDomainName + "\\" + Environment.UserName;
-            sec.AddAccessRule(new RegistryAccessRule(user, RegistryRights.FullControl, AccessControlType.Allow));
-
             Microsoft.Win32.RegistryKey HKCR = Microsoft.Win32.Registry.ClassesRoot;
             Microsoft.Win32.RegistryKey key = HKCR.OpenSubKey(@"*\shell", true);
             key.DeleteSubKeyTree("Valrirel_AntiMalware");

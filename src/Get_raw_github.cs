@@ -1,11 +1,18 @@
-// SKELETON: to be replaced.
 using System;
-using System.Windows.Forms;
+using System.Net;
+using System.Text;
 
 namespace EvdeRa
 {
     public class Get_raw_github
     {
-        public string Github_get_Raw(string url) { return ""; }
+        public string Github_get_Raw(string url) // lay noi dung van ban tai dia chi url
+        {
+            using (WebClient client = new WebClient())
+            {
+                client.Encoding = Encoding.UTF8;
+                return client.DownloadString(url);
+            }
+        }
     }
 }
