@@ -76,7 +76,7 @@ namespace EvdeRa
         /// <summary>
         /// Maps each table row by position. Grid cells 0 to 4 receive origin_loc, the status icon,
         /// status, column 0 and column 2. The handlers read the path from cell 0, the status from
-        /// cell 2 and the value passed to Form_unlock from cell 4.
+        /// cell 2 and the password passed to Form_unlock from cell 3 (the hidden column hide_pass).
         /// </summary>
         private void show_list(DataTable dataTable)
         {
@@ -206,7 +206,7 @@ namespace EvdeRa
                 int r = list_folder_lock.SelectedCells[0].RowIndex;
                 DataGridViewRow obj = list_folder_lock.Rows[r];
                 string file_path = Convert.ToString(obj.Cells[0].Value);
-                Get_pass = Convert.ToString(obj.Cells[4].Value);
+                Get_pass = Convert.ToString(obj.Cells[3].Value);
                 // del_cur_val carries the chosen path from the selection step to the action below
                 // it in the same handler.
                 del_cur_val = file_path;
@@ -322,7 +322,7 @@ namespace EvdeRa
                 int r = list_folder_lock.SelectedCells[0].RowIndex;
                 DataGridViewRow obj = list_folder_lock.Rows[r];
                 string file_path = Convert.ToString(obj.Cells[0].Value);
-                Get_pass = Convert.ToString(obj.Cells[4].Value);
+                Get_pass = Convert.ToString(obj.Cells[3].Value);
                 del_cur_val = file_path;
             }
             else
