@@ -114,12 +114,11 @@ namespace EvdeRa.InputBox
             // 
             // label_path
             // 
-            this.label_path.AutoSize = true;
+            this.label_path.Font = new Font("Segoe UI", 9F);
             this.label_path.ForeColor = SystemColors.Control;
             this.label_path.Location = new Point(20, 55);
-            this.label_path.MaximumSize = new Size(440, 0);
             this.label_path.Name = "label_path";
-            this.label_path.Size = new Size(70, 16);
+            this.label_path.Size = new Size(440, 36);
             this.label_path.TabIndex = 6;
             this.label_path.Text = "label_path";
             // 

@@ -78,10 +78,10 @@ namespace EvdeRa.InputBox
             // label_message
             // 
             this.label_message.AutoSize = true;
-            this.label_message.Font = new Font("Segoe UI", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.label_message.Font = new Font("Segoe UI", 10.2F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label_message.ForeColor = SystemColors.Control;
             this.label_message.Location = new Point(18, 12);
-            this.label_message.MaximumSize = new Size(400, 0);
+            this.label_message.MaximumSize = new Size(390, 0);
             this.label_message.Name = "label_message";
             this.label_message.Size = new Size(150, 28);
             this.label_message.TabIndex = 3;
@@ -89,12 +89,11 @@ namespace EvdeRa.InputBox
             // 
             // label_path
             // 
-            this.label_path.AutoSize = true;
+            this.label_path.Font = new Font("Segoe UI", 9F);
             this.label_path.ForeColor = SystemColors.Control;
             this.label_path.Location = new Point(20, 55);
-            this.label_path.MaximumSize = new Size(440, 0);
             this.label_path.Name = "label_path";
-            this.label_path.Size = new Size(70, 16);
+            this.label_path.Size = new Size(440, 36);
             this.label_path.TabIndex = 4;
             this.label_path.Text = "label_path";
             // 
