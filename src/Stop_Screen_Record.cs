@@ -76,7 +76,7 @@ namespace EvdeRa
             this.AutoScaleDimensions = new SizeF(8F, 16F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(60, 63, 81);
-            this.ClientSize = new Size(300, 50);
+            this.ClientSize = new Size(480, 40);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "Stop_Screen_Record";

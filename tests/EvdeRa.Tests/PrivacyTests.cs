@@ -56,7 +56,7 @@ namespace EvdeRa.Tests
             Answer(() => Helpers.Call(control, "OnClick", EventArgs.Empty));
         }
 
-        /// <summary>Runs the action, answering each message box with OK and keeping its text.</summary>
+        /// <summary>Runs the action, answering each message box with OK and keeping its text (Mono's draws it from msgbox_text).</summary>
         void Answer(Action action)
         {
             Helpers.Answer(action, f => { boxes.Add(Helpers.Get<string>(f, "msgbox_text")); Helpers.Reply(f, DialogResult.OK); });
