@@ -75,7 +75,6 @@ namespace EvdeRa
             {
                 Stop_Scan();
                 btn_click_check = true;
-                scan_full_flag = 0;
                 unlock_all_panel();
                 btn_quet_nhanh.Text = "Quét nhanh";
                 btn_quet_nhanh.FillColor = Color.FromArgb(37, 197, 212);
@@ -148,7 +147,6 @@ namespace EvdeRa
                 btn_quet_full.Text = "Quét toàn bộ";
                 btn_quet_full.FillColor = Color.FromArgb(37, 197, 212);
                 btn_quet_full.FillColor2 = Color.FromArgb(123, 245, 210);
-                scan_full_flag = 0;
 
             }
         }
@@ -304,7 +302,7 @@ namespace EvdeRa
             {
                 // A quick scan covers the root of the drive that holds the system directory, for
                 // example "C:\".
-                scanfolder_x(Path.GetPathRoot(Environment.SystemDirectory), e);
+                scanfolder_x(Path.GetPathRoot(Environment.SystemDirectory + Path.DirectorySeparatorChar), e);
             }
         }
 
