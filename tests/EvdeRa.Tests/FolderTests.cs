@@ -65,7 +65,7 @@ namespace EvdeRa.Tests
             {
                 if (f.GetType().Name == "MessageBoxForm")
                 {
-                    shown.Add(Helpers.Get<string>(f, "msgbox_text"));
+                    shown.Add(Helpers.Text(f));
                     Helpers.Reply(f, DialogResult.OK);
                     return;
                 }

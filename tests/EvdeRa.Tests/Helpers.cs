@@ -103,11 +103,18 @@ namespace EvdeRa.Tests
             return texts;
         }
 
-        /// <summary>The texts of a window and all its controls, one line each.</summary>
+        /// <summary>
+        /// The texts of a window and all its controls, one line each; a message box's message
+        /// (Mono draws it from msgbox_text, held by no control).
+        /// </summary>
         public static string Text(Control control)
         {
+            if (control.GetType().Name == "MessageBoxForm") return Get<string>(control, "msgbox_text");
             return control.Text + "\n" + string.Join("\n", control.Controls.Cast<Control>().Select(Text));
         }
+
+        /// <summary>Where the host stand-ins of stubs/ report what they were asked.</summary>
+        public static string StubLog => Path.Combine(Environment.GetEnvironmentVariable("HOME"), "evdera-stubs.log");
 
         /// <summary>Closes a modal window with the given result.</summary>
         public static void Reply(Form form, DialogResult result)

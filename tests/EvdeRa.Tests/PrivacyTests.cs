@@ -18,13 +18,12 @@ namespace EvdeRa.Tests
     [Collection("ui")]
     public class PrivacyTests : IDisposable
     {
-        static readonly string Log = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "evdera-stubs.log");
         readonly Form host = new Form();
         readonly List<string> boxes = new List<string>();
 
         public PrivacyTests()
         {
-            File.Delete(Log);
+            File.Delete(Helpers.StubLog);
             Off();
         }
 
@@ -56,10 +55,10 @@ namespace EvdeRa.Tests
             Answer(() => Helpers.Call(control, "OnClick", EventArgs.Empty));
         }
 
-        /// <summary>Runs the action, answering each message box with OK and keeping its text (Mono's draws it from msgbox_text).</summary>
+        /// <summary>Runs the action, answering each message box with OK and keeping its text.</summary>
         void Answer(Action action)
         {
-            Helpers.Answer(action, f => { boxes.Add(Helpers.Get<string>(f, "msgbox_text")); Helpers.Reply(f, DialogResult.OK); });
+            boxes.AddRange(Helpers.Answer(action, f => Helpers.Reply(f, DialogResult.OK)));
         }
 
         static Guna2ToggleSwitch Toggle(Bao_ve_rieng_tu page, string name) => Helpers.Get<Guna2ToggleSwitch>(page, name);
@@ -68,7 +67,7 @@ namespace EvdeRa.Tests
         static string[] Ran()
         {
             string folder = Path.GetDirectoryName(Application.ExecutablePath) + @"\Toogle\Talmeren\";
-            string[] lines = File.Exists(Log) ? File.ReadAllLines(Log).Where(l => l.StartsWith("PowerShell")).ToArray() : new string[0];
+            string[] lines = File.Exists(Helpers.StubLog) ? File.ReadAllLines(Helpers.StubLog).Where(l => l.StartsWith("PowerShell")).ToArray() : new string[0];
             Assert.All(lines, l => Assert.StartsWith("PowerShell ran " + folder, l));
             return lines.Select(l => l.Substring(("PowerShell ran " + folder).Length)).ToArray();
         }

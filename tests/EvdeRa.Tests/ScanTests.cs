@@ -72,7 +72,7 @@ namespace EvdeRa.Tests
                 Assert.True(Helpers.WaitFor(() => run.Counts != null, 60));
             }, form =>
             {
-                run.Texts.Add(Said(form));
+                run.Texts.Add(Helpers.Text(form));
                 if (form is Ket_qua_quet)
                 {
                     run.Counts = string.Join("/", new[] { "label_total_scan", "label_detech", "label_kill" }.Select(l => Helpers.Get<Label>(form, l).Text));
@@ -94,12 +94,6 @@ namespace EvdeRa.Tests
             return run;
         }
 
-        /// <summary>The text of a window; a message box's message is drawn, not held by a control.</summary>
-        static string Said(Form form)
-        {
-            return form.GetType().Name == "MessageBoxForm" ? Helpers.Get<string>(form, "msgbox_text") : Helpers.Text(form);
-        }
-
         static void Chmod(string file)
         {
             Process.Start("chmod", "+x \"" + file + "\"").WaitForExit();
@@ -117,8 +111,7 @@ namespace EvdeRa.Tests
             Chmod(infected);
             MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
 
-            var texts = new List<string>();
-            Helpers.Answer(() => main.Invoke(null, new object[] { new[] { infected } }), f => { texts.Add(Said(f)); Helpers.Reply(f, DialogResult.OK); });
+            var texts = Helpers.Answer(() => main.Invoke(null, new object[] { new[] { infected } }), f => Helpers.Reply(f, DialogResult.OK));
             Assert.Contains(texts, t => t.Contains("Phát hiện mã độc") && t.Contains(infected + ": Eicar-Test-Signature.UNOFFICIAL FOUND"));
             // The engine started for the file is stopped again.
             Assert.True(Helpers.WaitFor(() => Process.GetProcessesByName("clamd").Length == 0, 10));
@@ -190,12 +183,11 @@ namespace EvdeRa.Tests
         [Fact]
         public void Shut_down_after_the_scan_asks_the_host_to()
         {
-            string stubs_log = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "evdera-stubs.log");
-            File.Delete(stubs_log);
+            File.Delete(Helpers.StubLog);
             Scan("btn_quet_tuy_chon_Click", Folder("a.txt"), set: page => Box(page, "Checkbox_sutdown_after", true));
 
-            Assert.True(Helpers.WaitFor(() => File.Exists(stubs_log), 10));
-            Assert.Equal(new[] { "shutdown /s /t 60" }, File.ReadAllLines(stubs_log));
+            Assert.True(Helpers.WaitFor(() => File.Exists(Helpers.StubLog), 10));
+            Assert.Equal(new[] { "shutdown /s /t 60" }, File.ReadAllLines(Helpers.StubLog));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -7,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using EvdeRa.Save;
+using EvdeRa.Scan_Class;
 using Guna.UI2.WinForms;
 using Microsoft.Win32;
 using Xunit;
@@ -93,22 +95,32 @@ namespace EvdeRa.Tests
         }
 
         [Fact]
-        public void Update_button_brings_the_mirror_signatures_and_shows_the_saved_time()
+        public void Update_button_brings_the_mirror_signatures_to_the_engine_and_shows_the_saved_time()
         {
             File.Delete(Database);
-            using (var page = new Cai_Dat())
-            {
-                var button = Helpers.Get<Button>(page, "btn_update_database_clam");
-                button.PerformClick();
-                Assert.False(button.Enabled);
-                Updated(page);
-            }
-            // A running engine has reloaded: the file only the mirror's signature matches is found.
             string file = Path.Combine(Helpers.TempFolder(), "new.txt");
             File.WriteAllText(file, "MIRROR-UPDATE-TEST-SIGNATURE");
-            if (Clamd("PING") == "PONG")
+            // The engine runs as the scan page starts it, with the shipped signatures only.
+            Helpers.WaitFor(() => Process.GetProcessesByName("clamd").Length == 0, 3);
+            var engine = new ClamAV_Scan();
+            engine.start_clam_av();
+            try
             {
-                Assert.True(Helpers.WaitFor(() => Clamd("SCAN " + file).EndsWith("FOUND"), 10));
+                Assert.True(Helpers.WaitFor(() => engine.start_server_ping_test().Contains("PONG"), 30));
+                Assert.EndsWith(": OK", engine.check_file(file));
+                using (var page = new Cai_Dat())
+                {
+                    var button = Helpers.Get<Button>(page, "btn_update_database_clam");
+                    button.PerformClick();
+                    Assert.False(button.Enabled);
+                    Updated(page);
+                }
+                // The running engine has reloaded: the file only the mirror's signature matches is found.
+                Assert.True(Helpers.WaitFor(() => engine.check_file(file).EndsWith("FOUND"), 10));
+            }
+            finally
+            {
+                engine.clam_stop();
             }
         }
 
@@ -138,7 +150,7 @@ namespace EvdeRa.Tests
         [Fact]
         public void Update_check_button_starts_the_updater_with_the_version()
         {
-            string log = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "evdera-stubs.log");
+            string log = Helpers.StubLog;
             long start = File.Exists(log) ? new FileInfo(log).Length : 0;
             using (var page = new Cai_Dat())
             {
@@ -194,25 +206,6 @@ namespace EvdeRa.Tests
         {
             public string Server;
             public WebRequest Create(Uri uri) => WebRequest.CreateDefault(new Uri(Server + uri.PathAndQuery.TrimStart('/')));
-        }
-
-        /// <summary>One command to a clamd on 127.0.0.1:3310; null when none listens.</summary>
-        static string Clamd(string command)
-        {
-            try
-            {
-                using (var client = new TcpClient("127.0.0.1", 3310))
-                using (var stream = client.GetStream())
-                {
-                    byte[] line = Encoding.UTF8.GetBytes(command + "\n");
-                    stream.Write(line, 0, line.Length);
-                    return new StreamReader(stream).ReadLine();
-                }
-            }
-            catch (SocketException)
-            {
-                return null;
-            }
         }
     }
 }
