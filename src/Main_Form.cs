@@ -30,6 +30,8 @@ namespace EvdeRa
         private Guna.UI2.WinForms.Guna2Button menu_button(string text, int top, UserControl page)
         {
             Guna.UI2.WinForms.Guna2Button button = new Guna.UI2.WinForms.Guna2Button();
+            button.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            button.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
             button.FillColor = Color.FromArgb(55, 59, 68);
             button.Font = new Font("Segoe UI Semibold", 10.2F, FontStyle.Bold);
             button.ForeColor = Color.White;

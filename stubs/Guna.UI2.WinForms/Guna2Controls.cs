@@ -117,14 +117,15 @@ namespace Guna.UI2.WinForms
     }
 
     /// <summary>
-    /// A box without a caption. A mouse click flips Checked before the Click event is raised, so
-    /// Click handlers read the new value; setting Checked from code raises only CheckedChanged.
+    /// What Guna2CustomCheckBox and Guna2ToggleSwitch share: a mouse click flips Checked before
+    /// the Click event is raised, so Click handlers read the new value; setting Checked from code
+    /// raises only CheckedChanged.
     /// </summary>
-    public class Guna2CustomCheckBox : Control
+    public abstract class CheckControl : Control
     {
         private bool isChecked;
 
-        public Guna2CustomCheckBox()
+        protected CheckControl()
         {
             DoubleBuffered = true;
             ResizeRedraw = true;
@@ -149,14 +150,18 @@ namespace Guna.UI2.WinForms
             }
         }
 
-        public CheckBoxState CheckedState { get; } = new CheckBoxState();
-        public CheckBoxState UncheckedState { get; } = new CheckBoxState();
-
         protected override void OnClick(EventArgs e)
         {
             Checked = !Checked;
             base.OnClick(e);
         }
+    }
+
+    /// <summary>A box without a caption, with a tick when checked.</summary>
+    public class Guna2CustomCheckBox : CheckControl
+    {
+        public CheckBoxState CheckedState { get; } = new CheckBoxState();
+        public CheckBoxState UncheckedState { get; } = new CheckBoxState();
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -186,47 +191,11 @@ namespace Guna.UI2.WinForms
         }
     }
 
-    /// <summary>
-    /// A pill with a knob on the left (off) or right (on). Clicks and Checked behave as in
-    /// Guna2CustomCheckBox.
-    /// </summary>
-    public class Guna2ToggleSwitch : Control
+    /// <summary>A pill with a knob on the left (off) or right (on).</summary>
+    public class Guna2ToggleSwitch : CheckControl
     {
-        private bool isChecked;
-
-        public Guna2ToggleSwitch()
-        {
-            DoubleBuffered = true;
-            ResizeRedraw = true;
-            // Every click toggles, so a quick second click is not turned into a DoubleClick.
-            SetStyle(ControlStyles.StandardDoubleClick, false);
-        }
-
-        public event EventHandler CheckedChanged;
-
-        public bool Checked
-        {
-            get => isChecked;
-            set
-            {
-                if (isChecked == value)
-                {
-                    return;
-                }
-                isChecked = value;
-                Invalidate();
-                CheckedChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
         public ToggleSwitchState CheckedState { get; } = new ToggleSwitchState();
         public ToggleSwitchState UncheckedState { get; } = new ToggleSwitchState();
-
-        protected override void OnClick(EventArgs e)
-        {
-            Checked = !Checked;
-            base.OnClick(e);
-        }
 
         protected override void OnPaint(PaintEventArgs e)
         {
