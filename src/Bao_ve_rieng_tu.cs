@@ -70,9 +70,9 @@ namespace EvdeRa
 		}
 
 		/// <summary>
-		/// Setting Checked here raises CheckedChanged for the micro and screen toggles, so their
-		/// handlers run again on load; the webcam toggle is wired to Click, so restoring it runs no
-		/// script.
+		/// Setting Checked here raises CheckedChanged for the screen toggle, so its handler shows
+		/// the protection again on load; the micro handler is unhooked while it is restored and the
+		/// webcam toggle is wired to Click, so restoring them asks nothing and runs no script.
 		/// </summary>
 		private void Bao_ve_rieng_tu_Load(object sender, EventArgs e)
 		{
@@ -82,7 +82,9 @@ namespace EvdeRa
 			}
 			if (User_settings.Default.Disable_Micro)
 			{
+				Toogle_vo_hieu_hoa_micro.CheckedChanged -= Toogle_vo_hieu_hoa_micro_CheckedChanged;
 				Toogle_vo_hieu_hoa_micro.Checked = true;
+				Toogle_vo_hieu_hoa_micro.CheckedChanged += Toogle_vo_hieu_hoa_micro_CheckedChanged;
 			}
 			if (User_settings.Default.Disable_Screen_record)
 			{

@@ -46,7 +46,7 @@ namespace EvdeRa
             // DataSource.
             list_folder_lock.Rows.Clear();
             list_folder_lock.DataSource = null;
-            string DBname = "protect_list.db";
+            string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "protect_list.db");
             string CS = "Data Source = " + DBname + "; Version = 3;";
             string id = string.Empty;
             try
@@ -105,10 +105,10 @@ namespace EvdeRa
         /// </summary>
         private void Bao_ve_thu_muc_Load(object sender, EventArgs e)
         {
-            string DBname = "protect_list.db";
+            string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "protect_list.db");
             string CS = "Data Source = " + DBname + "; Version = 3;";
             //Khởi tạo file data lưu List các folder cần bảo vệ đã bị khóa ở thư mục file exe.
-            if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + @"\" + DBname))
+            if (!File.Exists(DBname))
             {
                 // CreateFile makes an empty file, so the table has to be created right after it,
                 // before any query runs.
@@ -151,7 +151,7 @@ namespace EvdeRa
                 DialogResult result = folderDlg.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    string DBname = "protect_list.db";
+                    string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "protect_list.db");
                     string CS = "Data Source = " + DBname + "; Version = 3;";
                     string id = string.Empty;
                     try
@@ -235,7 +235,7 @@ namespace EvdeRa
 
         private void update_sql(string sql, string origin_loc)
         {
-            string DBname = "protect_list.db";
+            string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "protect_list.db");
             string CS = "Data Source = " + DBname + "; Version = 3;";
             try
             {

@@ -84,7 +84,7 @@ namespace EvdeRa
 
         private void btn_app_update_Click(object sender, EventArgs e)
         {
-            Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + @"\update\ValriRel Anti-Malware Update.exe",current_app_ver);
+            Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + @"\update\ValriRel Anti-Malware Update.exe",current_app_ver).Dispose();
         }
 
         private void btn_update_database_clam_Click(object sender, EventArgs e)
@@ -106,6 +106,7 @@ namespace EvdeRa
             // Blocks this worker thread, not the UI thread, until freshclam finishes, so
             // RunWorkerCompleted marks the real end of the update.
             p.WaitForExit();
+            p.Close();
         }
 
         private void update_background_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -169,6 +170,7 @@ namespace EvdeRa
                 catch { }
 
             }
+            registryKey.Close();
         }
 
         private void checkbox_auto_freshClam_Click(object sender, EventArgs e) 
@@ -214,8 +216,10 @@ namespace EvdeRa
             // same values rather than adding entries.
             registryKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"*\shell\Valrirel_AntiMalware");
             registryKey.SetValue("Icon", Application.StartupPath + "\\ValriRel Anti-Malware.exe", RegistryValueKind.String);
+            registryKey.Close();
             registryKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"*\shell\Valrirel_AntiMalware");
             registryKey.SetValue("MUIVerb", "Thực thi an toàn với ValriRel Anti-Malware", RegistryValueKind.String);
+            registryKey.Close();
             registryKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"*\shell\Valrirel_AntiMalware\Command");
             registryKey.SetValue("", Application.StartupPath + "\\ValriRel Anti-Malware.exe \"%1\"", RegistryValueKind.String);
             registryKey.Close();
@@ -229,6 +233,7 @@ namespace EvdeRa
             Microsoft.Win32.RegistryKey HKCR = Microsoft.Win32.Registry.ClassesRoot;
             Microsoft.Win32.RegistryKey key = HKCR.OpenSubKey(@"*\shell", true);
             key.DeleteSubKeyTree("Valrirel_AntiMalware");
+            key.Close();
         }
 
         private void show_New_ver_noct() // hien thi th bao cap nhat

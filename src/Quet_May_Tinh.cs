@@ -258,15 +258,17 @@ namespace EvdeRa
                     else
                     {
                         // When the try with index 118 also fails, the user is told the service did
-                        // not answer and the custom-scan button is clicked to run the cancel path.
+                        // not answer, the custom-scan button is clicked on the UI thread to run the
+                        // cancel path, and the start ends cancelled so no file scan follows.
                         if (i == 118)
                         {
                             MessageBox.Show("Có lỗi xảy ra trong quá trình truyền dữ liệu dịch vụ, vui lòng hủy quét", "Talmeren cute error");
                             this.Invoke((MethodInvoker)delegate
                             {
                                 Label_File_Scan.Text = "Có lỗi xảy ra!, vui lòng hủy quét...";
+                                btn_quet_tuy_chon.PerformClick();
                             });
-                            btn_quet_tuy_chon.PerformClick();
+                            e.Cancel = true;
                             return;
                         }
 
@@ -378,7 +380,8 @@ namespace EvdeRa
                 // The bar's Maximum starts at the full count from the file walk. Each filtered or
                 // bypassed file below lowers it by one, so it ends equal to the number of files
                 // actually sent. For example, 100 files with 10 skipped give a Maximum of 90, with
-                // 90 increments.
+                // 90 increments. A full scan walks each drive in turn, so the bar starts again at 0.
+                Scan_progress_Bar.Value = 0;
                 Scan_progress_Bar.Maximum = files.Length;
             });
             
@@ -541,8 +544,9 @@ namespace EvdeRa
             {
                 Label_File_Scan.Text = "Đang thống kê số file cần quét, tác vụ này sẽ tốn chút thời gian...";
             });
-            // For a drive root, each top-level folder is searched separately. An unreadable folder
-            // then throws only for its own subtree instead of ending the whole drive's walk.
+            // For a drive root, the root's own files are listed first and each top-level folder is
+            // searched separately. An unreadable folder then throws only for its own subtree
+            // instead of ending the whole drive's walk.
             if (IsLogicalDrive(SourceFolder))
             {
                 foreach (string filter in MultipleFilters)
@@ -551,7 +555,7 @@ namespace EvdeRa
                     {
                         // Failures for one filter are swallowed so the other filters still add
                         // their files.
-                        alFiles.AddRange(Directory.GetFiles(SourceFolder, filter, searchOption));
+                        alFiles.AddRange(Directory.GetFiles(SourceFolder, filter, SearchOption.TopDirectoryOnly));
                     }
                     catch { }
                 }
@@ -678,10 +682,10 @@ namespace EvdeRa
         private void Quet_May_Tinh_Load(object sender, EventArgs e)
         {
 
-            string dbname = "quarantine_list.db";
+            string dbname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "quarantine_list.db");
             // The quarantine database and its table are created on load only when the file is not
             // found next to the executable.
-            if (!File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + @"\" + dbname))
+            if (!File.Exists(dbname))
             {
                 System.Data.SQLite.SQLiteConnection.CreateFile(dbname);
 

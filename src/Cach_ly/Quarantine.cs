@@ -12,7 +12,7 @@ namespace EvdeRa.Cach_ly
     /// </summary>
     public class Quarantine
     {
-        string DBname = "quarantine_list.db";
+        string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "quarantine_list.db");
 
         /// <summary>
         /// Creates the table in the database file the scan page has just made. An error is left to

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 using System.Data.SQLite;
@@ -35,7 +36,7 @@ namespace EvdeRa.Cach_ly
         public void click_refesh()
         {
             list_cach_ly.Rows.Clear();
-            string DBname = "quarantine_list.db";
+            string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "quarantine_list.db");
             string CS = "Data Source = " + DBname + "; Version = 3;";
             try
             {

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.Data.SQLite;
 
@@ -38,7 +39,7 @@ namespace EvdeRa.InputBox
                 MessageBox.Show("Bạn chưa nhập mật khẩu!");
                 return;
             }
-            string DBname = "protect_list.db";
+            string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "protect_list.db");
             string CS = "Data Source = " + DBname + "; Version = 3;";
             try
             {

@@ -57,7 +57,7 @@ namespace EvdeRa.Tests
         /// and its OK clicked (closed if it refuses), a message box gets OK. Returns what was shown:
         /// the messages, and the type names of the other windows.
         /// </summary>
-        static List<string> Run(Action action, string dir = null, string pass = Pass)
+        internal static List<string> Run(Action action, string dir = null, string pass = Pass)
         {
             var shown = new List<string>();
             Action<Form> answer = null;

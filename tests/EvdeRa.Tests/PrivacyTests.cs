@@ -97,13 +97,13 @@ namespace EvdeRa.Tests
             Assert.Equal("Bạn phải khởi động lại máy tính để tắt Micro!", boxes.Single());
             Assert.Equal(new[] { "Disable_Microphone.ps1" }, Ran());
 
-            // Restoring it raises CheckedChanged: the warning and the script come again.
+            // Restoring it asks nothing and runs nothing.
             toggle = Toggle(Page(), "Toogle_vo_hieu_hoa_micro");
             Assert.True(toggle.Checked && toggle.Enabled);
-            Assert.Equal(2, boxes.Count);
+            Assert.Single(boxes);
             Click(toggle);
-            Assert.Equal(new[] { "Disable_Microphone.ps1", "Disable_Microphone.ps1", "Enable_Microphone.ps1" }, Ran());
-            Assert.Equal(2, boxes.Count);
+            Assert.Equal(new[] { "Disable_Microphone.ps1", "Enable_Microphone.ps1" }, Ran());
+            Assert.Single(boxes);
             Assert.False(Toggle(Page(), "Toogle_vo_hieu_hoa_micro").Checked);
         }
 

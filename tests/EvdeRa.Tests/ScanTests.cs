@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,7 +45,8 @@ namespace EvdeRa.Tests
 
         /// <summary>
         /// Shows the scan page as the main window holds it ("ask before removing" on, "quarantine
-        /// first" off, then set), clicks the scan button and runs the scan to its result dialog:
+        /// first" off, then set), clicks the scan button and runs the scan to its result dialog
+        /// (or to the message that the engine's start was cancelled):
         /// the folder dialog gets folder, the ask dialog gets ask (a cancel click first when
         /// cancel_at_ask), message boxes OK. cancel_at_first clicks the button again once the first
         /// file went to the engine.
@@ -69,7 +73,7 @@ namespace EvdeRa.Tests
                     run.FirstFile = Helpers.Get<Label>(page, "Label_File_Scan").Text;
                     Helpers.Call(page, button);
                 }
-                Assert.True(Helpers.WaitFor(() => run.Counts != null, 60));
+                Assert.True(Helpers.WaitFor(() => run.Counts != null || run.Texts.Any(t => t.Contains("Đã hủy tiến trình khởi động")), 150));
             }, form =>
             {
                 run.Texts.Add(Helpers.Text(form));
@@ -178,6 +182,29 @@ namespace EvdeRa.Tests
             Assert.Equal("1/1/0", run.Counts);
             Assert.Equal(2, Directory.GetFiles(folder).Length);
             Assert.EndsWith("| Đã hủy lệnh quét | Đã quét: 1 | Phát hiện: 1 | Tiêu diệt: 0", LastLog);
+        }
+
+        [Fact]
+        public void An_engine_that_never_answers_ends_the_start_cancelled_and_scans_nothing()
+        {
+            // Something else holds the engine's port and closes each connection unanswered.
+            var listener = new TcpListener(IPAddress.Loopback, 3310);
+            listener.Start();
+            new Thread(() => { try { while (true) listener.AcceptTcpClient().Close(); } catch { } }) { IsBackground = true }.Start();
+            Quet_May_Tinh page = null;
+            try
+            {
+                Run run = Scan("btn_quet_tuy_chon_Click", Folder("a.txt"), set: p => page = p);
+
+                Assert.Contains(run.Texts, t => t.Contains("Có lỗi xảy ra trong quá trình truyền dữ liệu dịch vụ"));
+                Assert.Null(run.Counts);
+                Assert.Equal(0, Helpers.Get<int>(page, "so_file_quet"));
+                Assert.Equal("Quét tùy chọn", Helpers.Get<Control>(page, "btn_quet_tuy_chon").Text);
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         [Fact]
