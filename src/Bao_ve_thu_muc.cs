@@ -14,7 +14,7 @@ namespace EvdeRa
 {
     public partial class Bao_ve_thu_muc : UserControl
     {
-        Folder_lockercs _Lockercs = new Folder_lockercs();
+        Folder_locker _Locker = new Folder_locker();
         string del_cur_val = String.Empty;
         int status_btn_unlock = 0;
 
@@ -188,7 +188,7 @@ namespace EvdeRa
                             MessageBox.Show("Đã thêm thư mục thành công");
                             // The folder is locked only after Form_lock_folder returns OK. The
                             // reload afterwards makes the new entry appear in the grid.
-                            _Lockercs.LockFolder(folderDlg.SelectedPath);
+                            _Locker.LockFolder(folderDlg.SelectedPath);
                             loadlist();
                         }
                     }
@@ -223,7 +223,7 @@ namespace EvdeRa
                 {
                     // The folder is destroyed before its row is deleted. If the delete fails, the
                     // entry stays listed even though the folder is gone.
-                    _Lockercs.destroy_folder(del_cur_val);
+                    _Locker.destroy_folder(del_cur_val);
                     string sqlDel = "DELETE FROM protect_folder WHERE origin_loc = @origin_loc";
                     update_sql(sqlDel, del_cur_val);
                     MessageBox.Show("Đã hủy thư mục này thành công!");
@@ -307,7 +307,7 @@ namespace EvdeRa
                 return;
             }
             // Locking asks for no password. Only unlocking and destroying go through Form_unlock.
-            _Lockercs.LockFolder(del_cur_val);
+            _Locker.LockFolder(del_cur_val);
             // status 1 marks the row as locked. show_list and the CellClick handler treat any
             // nonzero value the same way.
             string sqlLock = "UPDATE protect_folder SET status = 1 WHERE origin_loc = @origin_loc";
@@ -337,7 +337,7 @@ namespace EvdeRa
                 {
                     // The folder is unlocked before the row is set back to 0. A failed update
                     // leaves the row still showing as locked.
-                    _Lockercs.unlockFolder(del_cur_val);
+                    _Locker.unlockFolder(del_cur_val);
                     string sqlLock = "UPDATE protect_folder SET status = 0 WHERE origin_loc = @origin_loc";
                     update_sql(sqlLock, del_cur_val);
                     MessageBox.Show("Đã mở khóa thư mục này thành công!");

@@ -41,7 +41,7 @@ namespace EvdeRa.Tests
                 sql.Parameters.AddWithValue("@s", status);
                 sql.ExecuteNonQuery();
             }
-            if (status == 1) new Bao_ve_thu_muc_class.Folder_lockercs().LockFolder(dir);
+            if (status == 1) new Bao_ve_thu_muc_class.Folder_locker().LockFolder(dir);
             Helpers.Call(main.bao_ve_thu_muc, "loadlist");
             return dir;
         }

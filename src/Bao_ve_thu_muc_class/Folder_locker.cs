@@ -8,7 +8,7 @@ namespace EvdeRa.Bao_ve_thu_muc_class
     /// until unlockFolder moves the folder back. The list keeps only the original path, so every
     /// method derives the locked name from it.
     /// </summary>
-    public class Folder_lockercs
+    public class Folder_locker
     {
         const string locked_suffix = ".{21EC2020-3AEA-1069-A2DD-08002B30309D}";
 
