@@ -12,7 +12,7 @@ namespace EvdeRa
 	{
 		private Stop_Screen_Record form_anti_screenshot = new Stop_Screen_Record();
 
-		private string x;
+		private string powershell_command;
 
 		private Process cmd = new Process();
 
@@ -127,13 +127,13 @@ namespace EvdeRa
 			{
 				// Doubling single quotes keeps the path valid inside PowerShell's single-quoted
 				// string, e.g. a folder named Bob's becomes Bob''s.
-				x = "PowerShell -NoProfile -ExecutionPolicy Bypass -Command \"& '" + System.IO.Path.GetDirectoryName(Application.ExecutablePath).Replace("'", "''") + "\\Toogle\\Talmeren\\Disable_Microphone.ps1'\"";
+				powershell_command = "PowerShell -NoProfile -ExecutionPolicy Bypass -Command \"& '" + System.IO.Path.GetDirectoryName(Application.ExecutablePath).Replace("'", "''") + "\\Toogle\\Talmeren\\Disable_Microphone.ps1'\"";
 			}
 			else
 			{
-				x = "PowerShell -NoProfile -ExecutionPolicy Bypass -Command \"& '" + System.IO.Path.GetDirectoryName(Application.ExecutablePath).Replace("'", "''") + "\\Toogle\\Talmeren\\Enable_Microphone.ps1'\"";
+				powershell_command = "PowerShell -NoProfile -ExecutionPolicy Bypass -Command \"& '" + System.IO.Path.GetDirectoryName(Application.ExecutablePath).Replace("'", "''") + "\\Toogle\\Talmeren\\Enable_Microphone.ps1'\"";
 			}
-			cmd.StartInfo.Arguments = "/c " + x;
+			cmd.StartInfo.Arguments = "/c " + powershell_command;
 			cmd.Start();
 			// WaitForExit blocks the UI thread until the script ends; the toggle stays disabled
 			// meanwhile.
@@ -157,10 +157,10 @@ namespace EvdeRa
 			}
 			User_settings.Default.Save();
 			Toogle_vo_hieu_hoa_webcam.Enabled = false;
-			x = "PowerShell -NoProfile -ExecutionPolicy Bypass -Command \"& '" + System.IO.Path.GetDirectoryName(Application.ExecutablePath).Replace("'", "''") + "\\Toogle\\Talmeren\\Disable_Enable_Camera.ps1'\"";
+			powershell_command = "PowerShell -NoProfile -ExecutionPolicy Bypass -Command \"& '" + System.IO.Path.GetDirectoryName(Application.ExecutablePath).Replace("'", "''") + "\\Toogle\\Talmeren\\Disable_Enable_Camera.ps1'\"";
 			cmd.StartInfo.FileName = "cmd.exe";
 			cmd.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-			cmd.StartInfo.Arguments = "/c " + x;
+			cmd.StartInfo.Arguments = "/c " + powershell_command;
 			// The same Process object is reused across toggles, with StartInfo overwritten before
 			// each start.
 			cmd.Start();
