@@ -48,7 +48,6 @@ namespace EvdeRa
             list_folder_lock.DataSource = null;
             string DBname = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "protect_list.db");
             string CS = "Data Source = " + DBname + "; Version = 3;";
-            string id = string.Empty;
             try
             {
                 using (var conn = new SQLiteConnection(CS))

@@ -133,9 +133,7 @@ namespace EvdeRa
                 btn_quet_full.Text = "Hủy quét toàn bộ";
                 btn_quet_full.FillColor = Color.FromArgb(221, 94, 137);
                 btn_quet_full.FillColor2 = Color.FromArgb(247, 187, 151);
-                string[] drives = System.IO.Directory.GetLogicalDrives();
-                _localDisk = new string[drives.Length];
-                _localDisk = drives;
+                _localDisk = System.IO.Directory.GetLogicalDrives();
                 scan_full_flag = 1;
                 backgroundWorker_Start_ClamAV.RunWorkerAsync();
             }
@@ -473,7 +471,7 @@ namespace EvdeRa
                                 // The confirm dialog has to run on the UI thread. Invoke blocks
                                 // this worker until the user answers and returns the choice as a
                                 // bool.
-                                bool trandfer_value = (bool) this.Invoke((Func<bool>)(() =>
+                                bool kill_confirmed = (bool) this.Invoke((Func<bool>)(() =>
                                 {
                                     if (form_Hoi_truoc_khi_diet.Show(Malware_name_return, file_scan) == DialogResult.OK)
                                     {
@@ -488,7 +486,7 @@ namespace EvdeRa
 
                                 // If the user declines, the file stays in place and is counted as
                                 // detected but not removed.
-                                if (trandfer_value == false)
+                                if (kill_confirmed == false)
                                 {
                                     
                                     continue;
@@ -523,13 +521,7 @@ namespace EvdeRa
         /// </summary>
         public static bool IsLogicalDrive(string path)
         {
-            bool result = false;
-            DirectoryInfo dir = new DirectoryInfo(path);
-            if (dir.Parent == null)
-            {
-                result = true;
-            }
-            return result;
+            return new DirectoryInfo(path).Parent == null;
         } 
         
 
@@ -597,17 +589,17 @@ namespace EvdeRa
         /// if quarantining throws. It then deletes the path in every case and ignores errors. The
         /// removed counter is raised whether or not the file is still present.
         /// </summary>
-        void kill_malware(string patch)
+        void kill_malware(string path)
         {
             if (checkbox_cachly.Checked)
             {
                 try
                 {
-                    cachly.them_cach_ly(patch);
+                    cachly.them_cach_ly(path);
                 }
                 catch
                 {
-                    File.Delete(patch);
+                    File.Delete(path);
                 }
             }
 
@@ -618,7 +610,7 @@ namespace EvdeRa
 
             try
             {
-                File.Delete(patch);
+                File.Delete(path);
             }
             catch { }
             so_file_tieu_diet++;
