@@ -9,7 +9,7 @@ using Xunit;
 
 namespace EvdeRa.Tests
 {
-    /// <summary>Jobs 9 to 13: the folder protection page as the main window holds it.</summary>
+    /// <summary>The folder protection page as the main window holds it.</summary>
     [Collection("ui")]
     public class FolderTests
     {

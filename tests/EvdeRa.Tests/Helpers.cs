@@ -35,7 +35,7 @@ namespace EvdeRa.Tests
 
     /// <summary>
     /// What the tests share: the program's working folder, private members of the pages, and
-    /// answers to the modal windows the jobs open.
+    /// answers to the modal windows the pages open.
     /// </summary>
     static class Helpers
     {

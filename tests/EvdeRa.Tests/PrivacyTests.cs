@@ -11,7 +11,7 @@ using Xunit;
 namespace EvdeRa.Tests
 {
     /// <summary>
-    /// The privacy page (jobs 14 to 17): device scripts through the cmd.exe and PowerShell
+    /// The privacy page: device scripts through the cmd.exe and PowerShell
     /// stand-ins (which report to $HOME/evdera-stubs.log), choices saved and restored by a new
     /// page, screen protection and the on-screen keyboard.
     /// </summary>
